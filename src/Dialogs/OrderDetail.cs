@@ -1,0 +1,530 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+
+namespace PriviLor.Dialogs
+{
+	public partial class OrderDetail : Form
+	{
+		private Action _updateAction;
+
+		private QueryDialog _queryDialog;
+
+		public OrderDetail(Action updateAction)
+		{
+			this._updateAction = updateAction;
+			this.InitializeComponent();
+		}
+
+		/// <summary>
+		/// Every read builds a new Record from the current control values, so changes made to one
+		/// returned instance are not seen by the next read of UIRecord.
+		/// </summary>
+		public Record UIRecord
+		{
+			get
+			{
+				return this.GetRecordFromUI();
+			}
+			set
+			{
+				if (value == null)
+				{
+					this.SetRecordToUI(null);
+				}
+				else
+				{
+					this.SetRecordToUI(value);
+				}
+			}
+		}
+
+		/// <summary>
+		/// RefreshData binds the lists and defaults before initUI clears the entry fields. Running
+		/// them in the reverse order would leave the bound defaults in place.
+		/// </summary>
+		private void OrderDetail_Load(object sender, EventArgs e)
+		{
+			this.RefreshData();
+			this.initUI();
+		}
+
+		private void bt_SearchPayerName_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void bt_SearchRecordName_Click(object sender, EventArgs e)
+		{
+		}
+
+		/// <summary>
+		/// Each argument becomes the Enabled state of its button: true enables it and false
+		/// disables it.
+		/// </summary>
+		public void disableButton(bool add, bool edit, bool del, bool reset)
+		{
+			this.bt_Add.Enabled = add;
+			this.bt_Edit.Enabled = edit;
+			this.bt_Del.Enabled = del;
+			this.bt_Reset.Enabled = reset;
+		}
+
+		/// <summary>
+		/// Checks the fields in form order and reports only the first failure. This keeps the two
+		/// account checks behind their blank checks.
+		/// </summary>
+		private bool IsValidOrder()
+		{
+			bool result;
+			if (StringUtils.isBlank(this.cb_PayerName.Text))
+			{
+				Alert.Show("付款人名称不能为空！");
+				result = false;
+			}
+			else if (StringUtils.isBlank(this.cb_PayerAccount.Text))
+			{
+				Alert.Show("付款人账号不能为空！");
+				result = false;
+			}
+			else if (!AccountUtils.isValidAccount(this.cb_PayerAccount.Text))
+			{
+				Alert.Show("付款人账号格式错误！");
+				result = false;
+			}
+			else if (StringUtils.isBlank(this.cb_ReceiverName.Text))
+			{
+				Alert.Show("收款人名称不能为空！");
+				result = false;
+			}
+			else if (StringUtils.isBlank(this.cb_Provience.Text))
+			{
+				Alert.Show("收款方所在省不能为空！");
+				result = false;
+			}
+			else if (StringUtils.isBlank(this.tb_Area.Text))
+			{
+				Alert.Show("收款方所在市县不能为空！");
+				result = false;
+			}
+			else if (StringUtils.isBlank(this.cb_ReceiverAccount.Text))
+			{
+				Alert.Show("收款人账号不能为空");
+				result = false;
+			}
+			else if (!AccountUtils.isValidAccount(this.cb_ReceiverAccount.Text))
+			{
+				Alert.Show("收款人账号格式有错误！");
+				result = false;
+			}
+			else if (StringUtils.isBlank(this.tb_ReceiverBank.Text))
+			{
+				Alert.Show("收款人开户行不能为空！");
+				result = false;
+			}
+			else if (StringUtils.isBlank(this.cb_Currency.Text))
+			{
+				Alert.Show("币种不能为空！");
+				result = false;
+			}
+			else if (StringUtils.isBlank(this.tb_Money.Text))
+			{
+				Alert.Show("金额不能为空！");
+				result = false;
+			}
+			else if (double.Parse(this.tb_Money.Text) == 0.0)
+			{
+				Alert.Show("金额不能为零！");
+				result = false;
+			}
+			else
+			{
+				if (!StringUtils.isBlank(this.tb_UsedFor.Text))
+				{
+					return true;
+				}
+				Alert.Show("付款用途不能为空！");
+				result = false;
+			}
+			return result;
+		}
+
+		private void bt_Add_Click(object sender, EventArgs e)
+		{
+			if (this.IsValidOrder())
+			{
+				Record uirecord = this.UIRecord;
+				// Cuts the amount at the decimal point. GetRecordFromUI always formats it with two
+				// decimal places, so "1234.50" becomes "1234".
+				uirecord.Amount = uirecord.Amount.Substring(0, uirecord.Amount.IndexOf('.'));
+				// UIRecord is read again here, which builds a new Record from the controls.
+				Store.Current.RecordStore.Add(this.UIRecord);
+				if (!Store.Current.PayerStore.IsContain(this.UIRecord.PayerAccount) && MessageBox.Show("付款账户是一个新账户，保存吗？", "保存账户列表", MessageBoxButtons.YesNo) == DialogResult.Yes)
+				{
+					Payer newPayer = new Payer();
+					newPayer.Index = 0;
+					newPayer.Account = this.UIRecord.PayerAccount;
+					newPayer.Name = this.UIRecord.PayerName;
+					newPayer.Comment = string.Empty;
+					Store.Current.PayerStore.Add(newPayer);
+				}
+				if (!Store.Current.ReceiverStore.IsContain(this.UIRecord.ReceiverAccount) && MessageBox.Show("收款账户是一个新账户，保存吗？", "保存账户列表", MessageBoxButtons.YesNo) == DialogResult.Yes)
+				{
+					Receiver newReceiver = new Receiver();
+					newReceiver.Index = 0;
+					newReceiver.Name = this.UIRecord.ReceiverName;
+					newReceiver.Account = this.UIRecord.ReceiverAccount;
+					newReceiver.Bank = this.UIRecord.ReceiverBank;
+					// The province is stored as the string form of a numeric code, so it is parsed
+					// back to an int for the Receiver.
+					newReceiver.Province = int.Parse(this.UIRecord.ReceiverProvince);
+					newReceiver.City = this.UIRecord.ReceiverCity;
+					Store.Current.ReceiverStore.Add(newReceiver);
+				}
+				this._updateAction();
+				this.RefreshData();
+				this.initUI();
+				MainForm.SetUnSaved();
+			}
+		}
+
+		private void bt_Edit_Click(object sender, EventArgs e)
+		{
+			if (this.IsValidOrder())
+			{
+				Store.Current.RecordStore.Update(this.UIRecord);
+				this._updateAction();
+				this.initUI();
+				MainForm.SetUnSaved();
+			}
+		}
+
+		private void bt_Del_Click(object sender, EventArgs e)
+		{
+			// Index is shown as 0 for a blank form, so only a record loaded with a positive index
+			// is removed.
+			if (this.UIRecord.Index > 0)
+			{
+				Store.Current.RecordStore.Remove(this.UIRecord);
+				this._updateAction();
+				this.RefreshData();
+				this.initUI();
+				MainForm.SetUnSaved();
+			}
+		}
+
+		private void bt_Reset_Click(object sender, EventArgs e)
+		{
+			this.RefreshData();
+			this.initUI();
+		}
+
+		private Record GetRecordFromUI()
+		{
+			// ReceiverAccountType comes from the two radio pairs. Same city and same bank gives 0,
+			// same city and another bank gives 1, another city and same bank gives 4, and neither
+			// gives 2.
+			return new Record
+			{
+				Index = int.Parse(this.lb_Index.Text),
+				Amount = this.tb_Money.Text.ToDecimal().AddDecimalPlaces(2).ToString(),
+				Currency = CommonLib.GetCurrencyCode(this.cb_Currency.Text),
+				Date = DateTime.Now.ToString("yyyyMMdd"),
+				PayerAccount = this.cb_PayerAccount.Text,
+				PayerName = this.cb_PayerName.Text,
+				Purpose = this.tb_UsedFor.Text,
+				ReceiverAccount = this.cb_ReceiverAccount.Text,
+				ReceiverBank = this.tb_ReceiverBank.Text,
+				ReceiverCity = this.tb_Area.Text,
+				ReceiverName = this.cb_ReceiverName.Text,
+				ReceiverProvince = CommonLib.GetProvinceCode(this.cb_Provience.Text).ToString(),
+				ReceiverAccountType = ((!this.rb_LocalAreaYes.Checked || !this.rb_LocalBankYes.Checked) ? ((!this.rb_LocalAreaYes.Checked || this.rb_LocalBankYes.Checked) ? ((this.rb_LocalAreaYes.Checked || !this.rb_LocalBankYes.Checked) ? ((!this.rb_LocalAreaYes.Checked && !this.rb_LocalBankYes.Checked) ? 2 : 0) : 4) : 1) : 0)
+			};
+		}
+
+		private void SetRecordToUI(Record value)
+		{
+			if (value == null)
+			{
+				this.cb_PayerName.Text = string.Empty;
+				this.cb_ReceiverName.Text = string.Empty;
+				this.lb_Index.Text = "0";
+				this.tb_Area.Text = string.Empty;
+				this.cb_Provience.Text = string.Empty;
+				this.rb_LocalAreaNo.Checked = false;
+				this.rb_LocalAreaYes.Checked = true;
+				this.rb_LocalBankNo.Checked = false;
+				this.rb_LocalBankYes.Checked = true;
+				this.tb_Money.Text = string.Empty;
+				this.tb_ReceiverBank.Text = string.Empty;
+				this.tb_UsedFor.Text = string.Empty;
+				this.cb_Currency.Text = CommonLib.GetCurrencyName("RMB");
+				this.cb_PayerAccount.Text = string.Empty;
+				this.cb_ReceiverAccount.Text = string.Empty;
+			}
+			else
+			{
+				this.cb_ReceiverName.Text = value.ReceiverName;
+				this.cb_PayerName.Text = value.PayerName;
+				this.lb_Index.Text = value.Index.ToString();
+				this.tb_Area.Text = value.ReceiverCity;
+				this.cb_Provience.Text = CommonLib.GetProvinceName(value.ReceiverProvince);
+				this.tb_Money.Text = value.DecimalAmount;
+				this.tb_ReceiverBank.Text = value.ReceiverBank;
+				this.tb_UsedFor.Text = value.Purpose;
+				this.cb_Currency.Text = value.CurrencyName;
+				this.cb_PayerAccount.Text = value.PayerAccount;
+				this.cb_ReceiverAccount.Text = value.ReceiverAccount;
+				this.rb_LocalBankNo.Checked = !value.IsSameBank;
+				this.rb_LocalBankYes.Checked = value.IsSameBank;
+				this.rb_LocalAreaNo.Checked = !value.IsSameCity;
+				this.rb_LocalAreaYes.Checked = value.IsSameCity;
+			}
+		}
+
+		public void initUI()
+		{
+			this.SetRecordToUI(null);
+		}
+
+		private void RefreshData()
+		{
+			this.UIRecord = new Record();
+			this.cb_Provience.DataSource = CommonLib.ProvinceNameArray;
+			this.cb_Provience.SelectedItem = "广东";
+			this.cb_Currency.DataSource = CommonLib.CurrTypeNameArray;
+			this.cb_Currency.Text = CommonLib.GetCurrencyName("RMB");
+			this.tb_MoneyUCase.Text = string.Empty;
+			this.cb_PayerAccount.DataSource = null;
+			List<Payer> list = Store.Current.PayerStore.Refresh();
+			List<Payer> list2 = new List<Payer>();
+			List<string> list3 = new List<string>();
+			// Keeps the first payer for each name, so the name list has no duplicates. Accounts
+			// for the chosen name are loaded into cb_PayerAccount when the name changes.
+			foreach (Payer current in list)
+			{
+				if (!list3.Contains(current.Name))
+				{
+					list3.Add(current.Name);
+					list2.Add(current);
+				}
+			}
+			this.cb_PayerName.DataSource = list2;
+			this.cb_ReceiverAccount.DataSource = null;
+			List<Receiver> list4 = Store.Current.ReceiverStore.Refresh();
+			List<Receiver> list5 = new List<Receiver>();
+			List<string> list6 = new List<string>();
+			// Keeps the first receiver for each name. Its accounts are filled in from the name
+			// handlers.
+			foreach (Receiver current2 in list4)
+			{
+				if (!list6.Contains(current2.Name))
+				{
+					list6.Add(current2.Name);
+					list5.Add(current2);
+				}
+			}
+			this.cb_ReceiverName.DataSource = list5;
+			// The default city is set here, but initUI clears it right after when both run.
+			this.tb_Area.Text = "深圳";
+		}
+
+		private void cb_PayerName_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			this.cb_PayerAccount.SelectedItem = this.cb_PayerName.SelectedItem;
+			List<Payer> list = Store.Current.PayerStore.Refresh();
+			List<Payer> list2 = new List<Payer>();
+			foreach (Payer current in list)
+			{
+				if (current.Name.Equals(this.cb_PayerName.Text))
+				{
+					list2.Add(current);
+				}
+			}
+			this.cb_PayerAccount.DataSource = list2;
+		}
+
+		private void cb_PayerAccount_SelectedIndexChanged(object sender, EventArgs e)
+		{
+		}
+
+		private void cb_ReceiverName_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			this.ChangeReceiver(this.cb_ReceiverName.SelectedItem);
+			List<Receiver> list = Store.Current.ReceiverStore.Refresh();
+			List<Receiver> list2 = new List<Receiver>();
+			foreach (Receiver current in list)
+			{
+				if (current.Name.Equals(this.cb_ReceiverName.Text))
+				{
+					list2.Add(current);
+				}
+			}
+			this.cb_ReceiverAccount.DataSource = list2;
+		}
+
+		private void cb_ReceiverAccount_SelectedIndexChanged(object sender, EventArgs e)
+		{
+		}
+
+		/// <summary>
+		/// Anything other than a Receiver, including null for a typed name, leaves the receiver
+		/// fields unchanged.
+		/// </summary>
+		private void ChangeReceiver(object receiver)
+		{
+			Receiver receiver2 = receiver as Receiver;
+			if (receiver2 != null)
+			{
+				this.cb_ReceiverName.SelectedItem = receiver2;
+				this.tb_Area.Text = receiver2.City;
+				this.cb_Provience.Text = receiver2.ProvinceName;
+				this.rb_LocalAreaNo.Checked = !receiver2.IsSameCity;
+				this.rb_LocalAreaYes.Checked = receiver2.IsSameCity;
+				this.rb_LocalBankNo.Checked = !receiver2.IsSameBank;
+				this.rb_LocalBankYes.Checked = receiver2.IsSameBank;
+				this.tb_ReceiverBank.Text = receiver2.Bank;
+			}
+		}
+
+		private void tb_Money_TextChanged(object sender, EventArgs e)
+		{
+			try
+			{
+				if (!(this.tb_Money.Text != string.Empty) || !Regex.IsMatch(this.tb_Money.Text, "^\\d*\\.?\\d{0,2}"))
+				{
+					this.tb_Money.Text = string.Empty;
+					this.tb_MoneyUCase.Text = string.Empty;
+				}
+				else
+				{
+					int num = 0;
+					num = this.tb_Money.SelectionStart;
+					string text = this.tb_Money.Text;
+					// Keeps at most two digits after the point. For example, "12.345" becomes
+					// "12.34", and the caret moves to the end of the trimmed text.
+					if (text.IndexOf(".") >= 0 && text.Substring(text.IndexOf(".")).Length > 3)
+					{
+						text = text.Substring(0, text.IndexOf(".") + 3);
+						num = text.Length;
+					}
+					// A lone "." would fail double.Parse, so it is treated as zero.
+					if (text == ".")
+					{
+						text = "0.00";
+					}
+					double num2 = double.Parse(text);
+					// At zero the text box and the uppercase amount are left as they are. The
+					// uppercase text is only refreshed for a non-zero value.
+					if (num2 != 0.0)
+					{
+						this.tb_Money.Text = text;
+						// Restores the caret, because assigning Text resets it. If the text was
+						// trimmed, the caret goes to the end.
+						if (num == text.Length)
+						{
+							this.tb_Money.SelectionStart = text.Length;
+						}
+						else
+						{
+							this.tb_Money.SelectionStart = num;
+						}
+						string text2 = MoneyUtils.NumToChar(num2);
+						this.tb_MoneyUCase.Text = text2;
+					}
+				}
+			}
+			catch (Exception)
+			{
+				Alert.Show("金额格式输入错误，请重新输入");
+				this.tb_Money.Text = string.Empty;
+			}
+		}
+
+		private void tb_Money_Leave(object sender, EventArgs e)
+		{
+			double num = 0.0;
+			string text = this.tb_Money.Text;
+			if (!StringUtils.isBlank(text) && Regex.IsMatch(this.tb_Money.Text, "^(\\d*\\.)?\\d{0,2}"))
+			{
+				if (text == ".")
+				{
+					text = "0.00";
+				}
+				num = double.Parse(text);
+			}
+			// The "N" format adds group separators and two decimals, so 1234.5 is shown as
+			// "1,234.50". Blank or unparsable text is shown as "0.00". double.Parse with its
+			// default styles still accepts the separators later on.
+			this.tb_Money.Text = num.ToString("N");
+		}
+
+		/// <summary>
+		/// Rebuilds the account list for each change of the text, keeping only payers whose name
+		/// matches exactly. DisplayMember is set again after the new DataSource so that accounts
+		/// are shown.
+		/// </summary>
+		private void cb_PayerName_TextChanged(object sender, EventArgs e)
+		{
+			this.cb_PayerAccount.SelectedItem = this.cb_PayerName.SelectedItem;
+			List<Payer> list = Store.Current.PayerStore.Refresh();
+			List<Payer> list2 = new List<Payer>();
+			foreach (Payer current in list)
+			{
+				if (current.Name.Equals(this.cb_PayerName.Text))
+				{
+					list2.Add(current);
+				}
+			}
+			this.cb_PayerAccount.DataSource = list2;
+			this.cb_PayerAccount.DisplayMember = "Account";
+		}
+
+		/// <summary>
+		/// Fills in city, province, bank and the radio buttons from the selected receiver, and then
+		/// lists only that receiver's accounts.
+		/// </summary>
+		private void cb_ReceiverName_TextChanged(object sender, EventArgs e)
+		{
+			this.ChangeReceiver(this.cb_ReceiverName.SelectedItem);
+			List<Receiver> list = Store.Current.ReceiverStore.Refresh();
+			List<Receiver> list2 = new List<Receiver>();
+			foreach (Receiver current in list)
+			{
+				if (current.Name.Equals(this.cb_ReceiverName.Text))
+				{
+					list2.Add(current);
+				}
+			}
+			this.cb_ReceiverAccount.DataSource = list2;
+			this.cb_ReceiverAccount.DisplayMember = "Account";
+		}
+
+		private void bt_queryPayer_Click(object sender, EventArgs e)
+		{
+			// The second argument selects the search: 0 for payers and 1 for receivers.
+			this._queryDialog = new QueryDialog(this, 0);
+			this._queryDialog.ShowDialog();
+		}
+
+		private void bt_queryReceiver_Click(object sender, EventArgs e)
+		{
+			this._queryDialog = new QueryDialog(this, 1);
+			this._queryDialog.ShowDialog();
+		}
+
+		public void setPayerName(string name)
+		{
+			this.cb_PayerName.Text = name;
+		}
+
+		public void setReceiverName(string name)
+		{
+			// Clearing the box first makes TextChanged fire even when the same name is entered
+			// again. This means the account list and the receiver details are always reloaded.
+			this.cb_ReceiverName.Text = string.Empty;
+			this.cb_ReceiverName.Text = name;
+		}
+	}
+}
