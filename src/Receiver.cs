@@ -13,6 +13,17 @@ namespace PriviLor
     public class Receiver : Entity
     {
         /// <summary>
+        /// 账户类型（AccountType）的取值
+        /// </summary>
+        public static class similarType
+        {
+            public const int localAccount = 0;
+            public const int otherGZBankAccount = 1;
+            public const int allGZBankAccount = 4;
+            public const int nonlocalAccount = 5;
+        }
+
+        /// <summary>
         /// 收款人账号
         /// </summary>
         [XmlAttribute("toAccNo")]

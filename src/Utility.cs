@@ -59,10 +59,11 @@ namespace PriviLor
             byte[] xmlByteArray = null;
             using (var ms = new MemoryStream())
             {
-                XmlWriter writer = XmlWriter.Create(ms, settings);
+                // Written through a GB2312 StreamWriter: Mono's encoder fails when the XmlWriter
+                // encodes to the stream itself. The declaration takes the writer's encoding.
+                XmlWriter writer = XmlWriter.Create(new StreamWriter(ms, DefaultEncoding), settings);
                 x.Serialize(writer, obj, nsSer);
-                // The writer is never flushed or disposed before ToArray, so buffered output may
-                // be left out of the returned bytes.
+                writer.Flush();
                 xmlByteArray = ms.ToArray();
 
             }

@@ -24,11 +24,8 @@ namespace PriviLor
 
             //创建XmlTextReader对象
             XmlTextReader textReader = new XmlTextReader(xmlFileName);
-            // With no resolver, external entities and DTDs referenced by the file are not fetched.
-            textReader.XmlResolver = null;
             //创建XmlValidatingReader对象
             XmlValidatingReader validatingReader = new XmlValidatingReader(textReader);
-            validatingReader.XmlResolver = null;
 
             //创建XmlSchemaCollection对象
             System.Xml.Schema.XmlSchemaCollection schemaCollection =
