@@ -4,6 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
+using PriviLor.Dialogs;
+using PriviLor.Helper;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -37,8 +39,51 @@ namespace PriviLor.Tests
                 Assert.Equal(new[] { "批量转帐", "名册维护" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
                 Assert.IsType<TransferContainer>(tabs.TabPages[0].Controls[0]);
                 Assert.NotNull(form.Icon);
+
+                Store.Current.RecordStore.Add(TestFiles.NewRecord("123450"));
+                ToolStrip toolbar = form.Controls.OfType<ToolStrip>().Single(t => !(t is MenuStrip) && !(t is StatusStrip));
+                toolbar.Items.Cast<ToolStripItem>().Single(i => i.Text == "新建").PerformClick();
+                Assert.Equal(0, Store.Current.RecordStore.Count());
+                Assert.EndsWith("总笔数：  0", form.Controls.OfType<StatusStrip>().Single().Items[2].Text);
+
                 form.Close();
                 Assert.False(form.Visible);
+            }
+        }
+
+        [Fact]
+        public void SettingsKeepTheSaveFolderInOptionXml()
+        {
+            string workingDirectory = Environment.CurrentDirectory;
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, OptionUtils.OptionFileName), Path.Combine(_dir, OptionUtils.OptionFileName));
+            Environment.CurrentDirectory = _dir;
+            try
+            {
+                using (Option option = new Option())
+                {
+                    option.Show();
+                    TextBox path = option.Controls.OfType<TextBox>().Single();
+                    Assert.Equal("", path.Text);
+                    path.Text = _dir;
+                    option.AcceptButton.PerformClick();
+                }
+                Assert.Equal(_dir, OptionUtils.ReadSavePath());
+            }
+            finally
+            {
+                Environment.CurrentDirectory = workingDirectory;
+            }
+        }
+
+        [Fact]
+        public void AboutShowsTheVersionAndClosesOnOk()
+        {
+            using (AboutInfo about = new AboutInfo())
+            {
+                about.Show();
+                Assert.Contains(about.Controls.OfType<Label>(), l => l.Text.EndsWith(typeof(MainForm).Assembly.GetName().Version.ToString()));
+                about.AcceptButton.PerformClick();
+                Assert.False(about.Visible);
             }
         }
 
