@@ -53,13 +53,13 @@ namespace PriviLor
             foreach (Record data in list.TransferList)
             {
                 // Cuts everything after the first point, so "150.75" becomes "150", and numbers
-                // only the records it trims; records without a point keep their old order number.
+                // every record 1..n in list order, trimmed or not.
                 if (data.Amount.IndexOf('.') > 0)
                 {
                     data.Amount = data.Amount.Substring(0, data.Amount.IndexOf('.'));
-                    data.OrderNo = i;
-                    i++;
                 }
+                data.OrderNo = i;
+                i++;
             }
 
             // The total is summed after trimming, so it adds the shortened amounts; "150.75" and

@@ -320,6 +320,7 @@ namespace PriviLor {
                     // writes to this path.
                     _currentFileName = fileName;
                     Store.Current.RecordStore.Export(fileName);
+                    MainForm.SetSaved();
                 }
             }
         }
@@ -346,9 +347,6 @@ namespace PriviLor {
         public void ExportToXMLFile() {
             string filename = FileNameGenerator() + ".plz";
             ExportToXMLFile(filename);
-            // The batch is marked saved even when the user cancels the dialog and nothing is
-            // written.
-            MainForm.SetSaved();
         }
 
         #region Datasource operation

@@ -86,6 +86,7 @@ namespace PriviLor.Dialogs
 			this.cb_PayerName.Size = new global::System.Drawing.Size(266, 20);
 			this.cb_PayerName.TabIndex = 10;
 			this.cb_PayerName.TextChanged += new global::System.EventHandler(this.cb_PayerName_TextChanged);
+			this.cb_PayerName.SelectedIndexChanged += new global::System.EventHandler(this.cb_PayerName_SelectedIndexChanged);
 			this.lb_Index.AutoSize = true;
 			this.lb_Index.Location = new global::System.Drawing.Point(130, 75);
 			this.lb_Index.Name = "lb_Index";
@@ -118,6 +119,7 @@ namespace PriviLor.Dialogs
 			this.cb_ReceiverName.Size = new global::System.Drawing.Size(266, 20);
 			this.cb_ReceiverName.TabIndex = 16;
 			this.cb_ReceiverName.TextChanged += new global::System.EventHandler(this.cb_ReceiverName_TextChanged);
+			this.cb_ReceiverName.SelectedIndexChanged += new global::System.EventHandler(this.cb_ReceiverName_SelectedIndexChanged);
 			this.label7.AutoSize = true;
 			this.label7.Location = new global::System.Drawing.Point(41, 173);
 			this.label7.Name = "label7";

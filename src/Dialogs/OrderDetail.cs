@@ -249,6 +249,8 @@ namespace PriviLor.Dialogs
 			{
 				this.cb_PayerName.Text = string.Empty;
 				this.cb_ReceiverName.Text = string.Empty;
+				this.cb_PayerName.SelectedIndex = -1;
+				this.cb_ReceiverName.SelectedIndex = -1;
 				this.lb_Index.Text = "0";
 				this.tb_Area.Text = string.Empty;
 				this.cb_Provience.Text = string.Empty;

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -123,6 +124,48 @@ namespace PriviLor.Tests
             Assert.True(Store.Current.RecordStore.Import(file));
             Assert.Equal("150.75", Store.Current.RecordStore.Refresh()[0].DecimalAmount);
             Assert.Equal("171.25", Store.Current.RecordStore.TotalAmount());
+        }
+
+        [Fact]
+        public void EverySaveNumbersTheOrdersOneToN()
+        {
+            string file = Path.Combine(_dir, "batch.plz");
+            Store.Current.RecordStore.Add(TestFiles.NewRecord("123456.00"));
+            Store.Current.RecordStore.Add(TestFiles.NewRecord("2500.00"));
+            Store.Current.RecordStore.Export(file);
+            Store.Current.RecordStore.Add(TestFiles.NewRecord("700.00"));
+            Store.Current.RecordStore.Export(file);
+
+            TransferBatch batch = Utility.Deserialize<TransferBatch>(Utility.FromFile(file));
+            Assert.Equal(new[] { 1, 2, 3 }, batch.TransferList.Select(r => r.OrderNo));
+        }
+
+        [Fact]
+        public void CancelledSaveLeavesTheBatchUnsaved()
+        {
+            MainForm.SetUnSaved();
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms[Application.OpenForms.Count - 1];
+                Button cancel = Buttons(dialog).FirstOrDefault(b => b.Text == "Cancel");
+                if (cancel != null)
+                {
+                    timer.Stop();
+                    cancel.PerformClick();
+                }
+            };
+            timer.Start();
+
+            new TransferContainer(r => { }).ExportToCurrentXMLFile();
+
+            Assert.False(MainForm.IsSaved);
+            Assert.Empty(Directory.GetFiles(_dir));
+        }
+
+        private static IEnumerable<Button> Buttons(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => Buttons(c).Concat(c is Button ? new[] { (Button)c } : new Button[0]));
         }
 
         [Fact]

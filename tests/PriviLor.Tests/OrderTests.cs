@@ -92,6 +92,26 @@ namespace PriviLor.Tests
         }
 
         [Fact]
+        public void FirstPayerAndReceiverOfTheRostersFillTheOrderForm()
+        {
+            Store.Current.ReceiverStore.Add(new Receiver { Account = "6222008", Name = "钱七", Bank = "建设银行", Province = 11, City = "北京", AccountType = Receiver.similarType.nonlocalAccount });
+            using (OrderDetail detail = new OrderDetail(() => _updates++))
+            {
+                detail.disableButton(true, false, false, true);
+                detail.UIRecord = null;
+                detail.Show();
+                Application.DoEvents();
+
+                Find<ComboBox>(detail, "cb_PayerName").SelectedIndex = 0;
+                Assert.Equal("6222001", Find<ComboBox>(detail, "cb_PayerAccount").Text);
+
+                detail.setReceiverName("李四");
+                Assert.Equal("6222002", Find<ComboBox>(detail, "cb_ReceiverAccount").Text);
+                Assert.Equal("招商银行", Find<TextBox>(detail, "tb_ReceiverBank").Text);
+            }
+        }
+
+        [Fact]
         public void QueryDialogHandsTheChosenPayerToTheOrderForm()
         {
             using (OrderDetail detail = ShowOrderDetail())
