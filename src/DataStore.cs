@@ -62,14 +62,15 @@ namespace PriviLor
         /// </summary>
         public virtual bool Add(TData entity)
         {
-            // An entity that fails IsValid is silently skipped, yet the method still saves and
-            // reports success.
-            if (IsValid(entity))
+            // An entity that fails IsValid is skipped and reported with false; the method still
+            // saves.
+            bool added = IsValid(entity);
+            if (added)
             {
                 _datas.Add(entity);
             }
             Save();
-            return true;
+            return added;
         }
 
         /// <summary>

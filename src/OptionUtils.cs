@@ -52,7 +52,8 @@ namespace PriviLor
         {
             try
             {
-                // When the file is missing, nothing is created and the path is not saved.
+                // When the file is missing, nothing is created, the path is not saved and the
+                // user is told so.
                 OptionUtils.XmlDoc.Load(OptionUtils.OptionFileName);
                 XmlElement xe = (XmlElement)OptionUtils.XmlDoc.SelectSingleNode(OptionUtils.BPFilePathNode);
                 xe.SetAttribute(OptionUtils.BPFilePathAttrValue, value);
@@ -60,6 +61,7 @@ namespace PriviLor
             }
             catch (System.IO.FileNotFoundException ex)
             {
+                Alert.Show(ex.Message);
                 return;
             }
         }

@@ -12,8 +12,8 @@ namespace PriviLor
         /// <returns></returns>
         public static Boolean isBlank(String str)
         {
-            // A null argument throws, because only the empty string is checked before Trim.
-            if (str == String.Empty || str.Trim().Length <= 0)
+            // Null, empty and white space all count as blank.
+            if (String.IsNullOrEmpty(str) || str.Trim().Length <= 0)
             {
                 return true;
             }
@@ -40,8 +40,8 @@ namespace PriviLor
         /// <returns></returns>
         public static Boolean isVersionEarly(string v1, string v2)
         {
-            // This is an ordinal-by-culture string compare, so "1.10" sorts before "1.9".
-            int isEarly = String.Compare(v1, v2);
+            // The parts compare as numbers, so "1.9" is earlier than "1.10".
+            int isEarly = VersionCompare(v1, v2) ? -1 : 0;
             if (isEarly < 0)
             {
                 return true;

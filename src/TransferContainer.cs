@@ -231,7 +231,8 @@ namespace PriviLor {
                             } else if (errorMassage.ContainsKey("1")) {
                                 Alert.Show(errorMassage["1"].ToString());
                                 // A rejected file replaces the whole record store with an empty
-                                // one, so the records loaded before are dropped rather than kept.
+                                // one and forgets the current file, so the records loaded before
+                                // are dropped rather than kept.
                                 CleanRecordData();
                             }
                         } else {
@@ -445,17 +446,18 @@ namespace PriviLor {
         }
 
         private void DataGridViewToExcel(System.Windows.Forms.DataGridView dgv) {
-            System.Windows.Forms.SaveFileDialog save = new System.Windows.Forms.SaveFileDialog();
+            using (System.Windows.Forms.SaveFileDialog save = new System.Windows.Forms.SaveFileDialog()) {
 
-            save.Filter = "Execl 2003 files (*.xls)|*.xls|Excel 2007 files (*.xlsx)|*.xlsx";
-            save.FilterIndex = 0;
-            save.RestoreDirectory = true;
-            save.CreatePrompt = true;
-            save.Title = "保存为Excel文件";
-            save.FileName = FileNameGenerator() + ".xls";
+                save.Filter = "Execl 2003 files (*.xls)|*.xls|Excel 2007 files (*.xlsx)|*.xlsx";
+                save.FilterIndex = 0;
+                save.RestoreDirectory = true;
+                save.CreatePrompt = true;
+                save.Title = "保存为Excel文件";
+                save.FileName = FileNameGenerator() + ".xls";
 
-            if (save.ShowDialog() == DialogResult.OK) {
-                ExcelUtils.ExportToExcel(save.FileName, dgv);
+                if (save.ShowDialog() == DialogResult.OK) {
+                    ExcelUtils.ExportToExcel(save.FileName, dgv);
+                }
             }
         }
 
@@ -503,6 +505,8 @@ namespace PriviLor {
         /// </summary>
         private void CleanRecordData() {
             Store.Current.RecordStore = new RecordStore();
+            // A plain save must not write the emptied batch over the file opened before.
+            cleanCurrentFileName();
         }
 
     }

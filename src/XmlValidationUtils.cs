@@ -43,7 +43,16 @@ namespace PriviLor
                 new System.Xml.Schema.ValidationEventHandler(vCallback);
 
             //逐个验证xml元素的属性值
-            while (validatingReader.Read()) { }
+            try
+            {
+                while (validatingReader.Read()) { }
+            }
+            finally
+            {
+                // Closing the readers releases the file, so it can be saved over again.
+                validatingReader.Close();
+                textReader.Close();
+            }
 
             // Result holds exactly one entry: key "1" with the last message when validation
             // failed, or key "0" with an empty string when it passed.

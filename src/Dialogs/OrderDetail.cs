@@ -155,11 +155,13 @@ namespace PriviLor.Dialogs
 			if (this.IsValidOrder())
 			{
 				Record uirecord = this.UIRecord;
-				// Cuts the amount at the decimal point. GetRecordFromUI always formats it with two
-				// decimal places, so "1234.50" becomes "1234".
-				uirecord.Amount = uirecord.Amount.Substring(0, uirecord.Amount.IndexOf('.'));
-				// UIRecord is read again here, which builds a new Record from the controls.
-				Store.Current.RecordStore.Add(this.UIRecord);
+				// Cuts the amount in fen at the decimal point, so "123450.00" becomes "123450". A
+				// whole amount typed without leaving the box has no point and is kept as it is.
+				if (uirecord.Amount.IndexOf('.') > 0)
+				{
+					uirecord.Amount = uirecord.Amount.Substring(0, uirecord.Amount.IndexOf('.'));
+				}
+				Store.Current.RecordStore.Add(uirecord);
 				if (!Store.Current.PayerStore.IsContain(this.UIRecord.PayerAccount) && MessageBox.Show("付款账户是一个新账户，保存吗？", "保存账户列表", MessageBoxButtons.YesNo) == DialogResult.Yes)
 				{
 					Payer newPayer = new Payer();
@@ -417,8 +419,7 @@ namespace PriviLor.Dialogs
 						text = "0.00";
 					}
 					double num2 = double.Parse(text);
-					// At zero the text box and the uppercase amount are left as they are. The
-					// uppercase text is only refreshed for a non-zero value.
+					// At zero the text box is left as it is and the uppercase amount is cleared.
 					if (num2 != 0.0)
 					{
 						this.tb_Money.Text = text;
@@ -434,6 +435,10 @@ namespace PriviLor.Dialogs
 						}
 						string text2 = MoneyUtils.NumToChar(num2);
 						this.tb_MoneyUCase.Text = text2;
+					}
+					else
+					{
+						this.tb_MoneyUCase.Text = string.Empty;
 					}
 				}
 			}
@@ -508,12 +513,14 @@ namespace PriviLor.Dialogs
 			// The second argument selects the search: 0 for payers and 1 for receivers.
 			this._queryDialog = new QueryDialog(this, 0);
 			this._queryDialog.ShowDialog();
+			this._queryDialog.Dispose();
 		}
 
 		private void bt_queryReceiver_Click(object sender, EventArgs e)
 		{
 			this._queryDialog = new QueryDialog(this, 1);
 			this._queryDialog.ShowDialog();
+			this._queryDialog.Dispose();
 		}
 
 		public void setPayerName(string name)

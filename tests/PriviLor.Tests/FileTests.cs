@@ -124,6 +124,7 @@ namespace PriviLor.Tests
             Assert.True(Store.Current.RecordStore.Import(file));
             Assert.Equal("150.75", Store.Current.RecordStore.Refresh()[0].DecimalAmount);
             Assert.Equal("171.25", Store.Current.RecordStore.TotalAmount());
+            Store.Current.RecordStore.Export(file);
         }
 
         [Fact]
@@ -148,7 +149,7 @@ namespace PriviLor.Tests
             timer.Tick += (s, e) =>
             {
                 Form dialog = Application.OpenForms[Application.OpenForms.Count - 1];
-                Button cancel = Buttons(dialog).FirstOrDefault(b => b.Text == "Cancel");
+                Button cancel = All<Button>(dialog).FirstOrDefault(b => b.Text == "Cancel");
                 if (cancel != null)
                 {
                     timer.Stop();
@@ -163,9 +164,60 @@ namespace PriviLor.Tests
             Assert.Empty(Directory.GetFiles(_dir));
         }
 
-        private static IEnumerable<Button> Buttons(Control parent)
+        [Fact]
+        public void RejectedOpenLeavesTheSavedFileAlone()
         {
-            return parent.Controls.Cast<Control>().SelectMany(c => Buttons(c).Concat(c is Button ? new[] { (Button)c } : new Button[0]));
+            Store.Current.RecordStore.Add(TestFiles.NewRecord("15075.00"));
+            string file = Path.Combine(_dir, "batch.plz");
+            string rejected = WriteFile("batch.txt", "");
+            var answers = new Queue<Action<Form>>(new Action<Form>[]
+            {
+                d => Open(d, file), d => Open(d, rejected), d => Press(d, "OK"), d => Press(d, "Cancel")
+            });
+            Form answered = null;
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms[Application.OpenForms.Count - 1];
+                if (dialog != answered && answers.Count > 0 && All<Button>(dialog).Any(b => b.Text == "OK" || b.Text == "Cancel"))
+                {
+                    answered = dialog;
+                    answers.Dequeue()(dialog);
+                }
+            };
+            timer.Start();
+            try
+            {
+                TransferContainer transfer = new TransferContainer(r => { });
+                transfer.ExportToXMLFile();
+                string saved = Utility.FromFile(file);
+                transfer.ImportFromFile();
+                transfer.ExportToCurrentXMLFile();
+
+                Assert.Equal(0, Store.Current.RecordStore.Count());
+                Assert.Equal(saved, Utility.FromFile(file));
+                Assert.Empty(answers);
+            }
+            finally
+            {
+                timer.Stop();
+            }
+        }
+
+        private static void Open(Form dialog, string file)
+        {
+            All<ComboBox>(dialog).First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+            dialog.AcceptButton.PerformClick();
+        }
+
+        private static void Press(Form dialog, string text)
+        {
+            All<Button>(dialog).First(b => b.Text == text).PerformClick();
+        }
+
+        private static IEnumerable<T> All<T>(Control parent) where T : Control
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => All<T>(c).Concat(c is T ? new[] { (T)c } : new T[0]));
         }
 
         [Fact]

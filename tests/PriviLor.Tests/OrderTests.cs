@@ -59,14 +59,20 @@ namespace PriviLor.Tests
                 Assert.Equal("壹仟贰佰叁拾肆元伍角陆分", Find<TextBox>(detail, "tb_MoneyUCase").Text);
 
                 Find<Button>(detail, "bt_Add").PerformClick();
+
+                detail.UIRecord = Store.Current.RecordStore.Refresh()[0];
+                Find<TextBox>(detail, "tb_Money").Text = "99";
+                Find<Button>(detail, "bt_Add").PerformClick();
             }
 
-            Record record = Store.Current.RecordStore.Refresh().Single();
+            Record record = Store.Current.RecordStore.Refresh()[0];
+            Assert.Equal("123456", record.Amount);
+            Assert.Equal("9900", Store.Current.RecordStore.Refresh()[1].Amount);
             Assert.Equal("1234.56", record.DecimalAmount);
             Assert.Equal("RMB", record.Currency);
             Assert.Equal("44", record.ReceiverProvince);
             Assert.Equal("跨行同城", record.ReceiverAccountTypeName);
-            Assert.Equal(1, _updates);
+            Assert.Equal(2, _updates);
             Assert.False(MainForm.IsSaved);
         }
 

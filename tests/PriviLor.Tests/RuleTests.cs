@@ -53,7 +53,7 @@ namespace PriviLor.Tests
             int saves = 0;
             PayerStore store = new PayerStore(() => saves++);
             Assert.True(store.Add(new Payer { Account = "1", Name = "A" }));
-            Assert.True(store.Add(new Payer { Account = "1", Name = "B" }));
+            Assert.False(store.Add(new Payer { Account = "1", Name = "B" }));
             store.Add(new Payer { Account = "2", Name = "C" });
             Assert.Equal(2, store.Count());
             Assert.False(store.Remove(new Payer { Account = "2" }));
@@ -72,6 +72,7 @@ namespace PriviLor.Tests
             Assert.True(StringUtils.VersionCompare("1.0.0.9", "1.0.0.10"));
             Assert.False(StringUtils.VersionCompare("1.2", "1.2.0.0"));
             Assert.False(StringUtils.VersionCompare("2.0", "1.9"));
+            Assert.True(StringUtils.isVersionEarly("1.9", "1.10"));
             Assert.False(StringUtils.isCurrentVersionEarly(typeof(Store).Assembly.GetName().Version.ToString()));
         }
 
