@@ -49,9 +49,9 @@ namespace PriviLor
             }
             finally
             {
-                // Closing the readers releases the file, so it can be saved over again.
+                // Closing the validating reader closes the text reader too and releases the file,
+                // so it can be saved over again.
                 validatingReader.Close();
-                textReader.Close();
             }
 
             // Result holds exactly one entry: key "1" with the last message when validation
