@@ -145,18 +145,7 @@ namespace PriviLor.Tests
         public void CancelledSaveLeavesTheBatchUnsaved()
         {
             MainForm.SetUnSaved();
-            Timer timer = new Timer { Interval = 300 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms[Application.OpenForms.Count - 1];
-                Button cancel = All<Button>(dialog).FirstOrDefault(b => b.Text == "Cancel");
-                if (cancel != null)
-                {
-                    timer.Stop();
-                    cancel.PerformClick();
-                }
-            };
-            timer.Start();
+            Answer(new Queue<Action<Form>>(new Action<Form>[] { d => Press(d, "Cancel") }));
 
             new TransferContainer(r => { }).ExportToCurrentXMLFile();
 
@@ -174,18 +163,7 @@ namespace PriviLor.Tests
             {
                 d => Open(d, file), d => Open(d, rejected), d => Press(d, "OK"), d => Press(d, "Cancel")
             });
-            Form answered = null;
-            Timer timer = new Timer { Interval = 300 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms[Application.OpenForms.Count - 1];
-                if (dialog != answered && answers.Count > 0 && All<Button>(dialog).Any(b => b.Text == "OK" || b.Text == "Cancel"))
-                {
-                    answered = dialog;
-                    answers.Dequeue()(dialog);
-                }
-            };
-            timer.Start();
+            Timer timer = Answer(answers);
             try
             {
                 TransferContainer transfer = new TransferContainer(r => { });
@@ -202,6 +180,30 @@ namespace PriviLor.Tests
             {
                 timer.Stop();
             }
+        }
+
+        /// <summary>
+        /// Answers each new dialog with the next action, and stops when none is left.
+        /// </summary>
+        private static Timer Answer(Queue<Action<Form>> answers)
+        {
+            Form answered = null;
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms[Application.OpenForms.Count - 1];
+                if (dialog != answered && All<Button>(dialog).Any(b => b.Text == "OK" || b.Text == "Cancel"))
+                {
+                    answered = dialog;
+                    answers.Dequeue()(dialog);
+                    if (answers.Count == 0)
+                    {
+                        timer.Stop();
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
         }
 
         private static void Open(Form dialog, string file)
