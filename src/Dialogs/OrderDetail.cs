@@ -154,14 +154,14 @@ namespace PriviLor.Dialogs
 		{
 			if (this.IsValidOrder())
 			{
-				Record uirecord = this.UIRecord;
+				Record record = this.UIRecord;
 				// Cuts the amount in fen at the decimal point, so "123450.00" becomes "123450". A
 				// whole amount typed without leaving the box has no point and is kept as it is.
-				if (uirecord.Amount.IndexOf('.') > 0)
+				if (record.Amount.IndexOf('.') > 0)
 				{
-					uirecord.Amount = uirecord.Amount.Substring(0, uirecord.Amount.IndexOf('.'));
+					record.Amount = record.Amount.Substring(0, record.Amount.IndexOf('.'));
 				}
-				Store.Current.RecordStore.Add(uirecord);
+				Store.Current.RecordStore.Add(record);
 				if (!Store.Current.PayerStore.IsContain(this.UIRecord.PayerAccount) && MessageBox.Show("付款账户是一个新账户，保存吗？", "保存账户列表", MessageBoxButtons.YesNo) == DialogResult.Yes)
 				{
 					Payer newPayer = new Payer();
@@ -301,35 +301,35 @@ namespace PriviLor.Dialogs
 			this.cb_Currency.Text = CommonLib.GetCurrencyName("RMB");
 			this.tb_MoneyUCase.Text = string.Empty;
 			this.cb_PayerAccount.DataSource = null;
-			List<Payer> list = Store.Current.PayerStore.Refresh();
-			List<Payer> list2 = new List<Payer>();
-			List<string> list3 = new List<string>();
+			List<Payer> payers = Store.Current.PayerStore.Refresh();
+			List<Payer> uniquePayers = new List<Payer>();
+			List<string> payerNames = new List<string>();
 			// Keeps the first payer for each name, so the name list has no duplicates. Accounts
 			// for the chosen name are loaded into cb_PayerAccount when the name changes.
-			foreach (Payer current in list)
+			foreach (Payer payer in payers)
 			{
-				if (!list3.Contains(current.Name))
+				if (!payerNames.Contains(payer.Name))
 				{
-					list3.Add(current.Name);
-					list2.Add(current);
+					payerNames.Add(payer.Name);
+					uniquePayers.Add(payer);
 				}
 			}
-			this.cb_PayerName.DataSource = list2;
+			this.cb_PayerName.DataSource = uniquePayers;
 			this.cb_ReceiverAccount.DataSource = null;
-			List<Receiver> list4 = Store.Current.ReceiverStore.Refresh();
-			List<Receiver> list5 = new List<Receiver>();
-			List<string> list6 = new List<string>();
+			List<Receiver> receivers = Store.Current.ReceiverStore.Refresh();
+			List<Receiver> uniqueReceivers = new List<Receiver>();
+			List<string> receiverNames = new List<string>();
 			// Keeps the first receiver for each name. Its accounts are filled in from the name
 			// handlers.
-			foreach (Receiver current2 in list4)
+			foreach (Receiver receiver in receivers)
 			{
-				if (!list6.Contains(current2.Name))
+				if (!receiverNames.Contains(receiver.Name))
 				{
-					list6.Add(current2.Name);
-					list5.Add(current2);
+					receiverNames.Add(receiver.Name);
+					uniqueReceivers.Add(receiver);
 				}
 			}
-			this.cb_ReceiverName.DataSource = list5;
+			this.cb_ReceiverName.DataSource = uniqueReceivers;
 			// The default city is set here, but initUI clears it right after when both run.
 			this.tb_Area.Text = "深圳";
 		}
@@ -337,16 +337,16 @@ namespace PriviLor.Dialogs
 		private void cb_PayerName_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			this.cb_PayerAccount.SelectedItem = this.cb_PayerName.SelectedItem;
-			List<Payer> list = Store.Current.PayerStore.Refresh();
-			List<Payer> list2 = new List<Payer>();
-			foreach (Payer current in list)
+			List<Payer> payers = Store.Current.PayerStore.Refresh();
+			List<Payer> matches = new List<Payer>();
+			foreach (Payer payer in payers)
 			{
-				if (current.Name.Equals(this.cb_PayerName.Text))
+				if (payer.Name.Equals(this.cb_PayerName.Text))
 				{
-					list2.Add(current);
+					matches.Add(payer);
 				}
 			}
-			this.cb_PayerAccount.DataSource = list2;
+			this.cb_PayerAccount.DataSource = matches;
 		}
 
 		private void cb_PayerAccount_SelectedIndexChanged(object sender, EventArgs e)
@@ -356,16 +356,16 @@ namespace PriviLor.Dialogs
 		private void cb_ReceiverName_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			this.ChangeReceiver(this.cb_ReceiverName.SelectedItem);
-			List<Receiver> list = Store.Current.ReceiverStore.Refresh();
-			List<Receiver> list2 = new List<Receiver>();
-			foreach (Receiver current in list)
+			List<Receiver> receivers = Store.Current.ReceiverStore.Refresh();
+			List<Receiver> matches = new List<Receiver>();
+			foreach (Receiver receiver in receivers)
 			{
-				if (current.Name.Equals(this.cb_ReceiverName.Text))
+				if (receiver.Name.Equals(this.cb_ReceiverName.Text))
 				{
-					list2.Add(current);
+					matches.Add(receiver);
 				}
 			}
-			this.cb_ReceiverAccount.DataSource = list2;
+			this.cb_ReceiverAccount.DataSource = matches;
 		}
 
 		private void cb_ReceiverAccount_SelectedIndexChanged(object sender, EventArgs e)
@@ -378,17 +378,17 @@ namespace PriviLor.Dialogs
 		/// </summary>
 		private void ChangeReceiver(object receiver)
 		{
-			Receiver receiver2 = receiver as Receiver;
-			if (receiver2 != null)
+			Receiver selected = receiver as Receiver;
+			if (selected != null)
 			{
-				this.cb_ReceiverName.SelectedItem = receiver2;
-				this.tb_Area.Text = receiver2.City;
-				this.cb_Provience.Text = receiver2.ProvinceName;
-				this.rb_LocalAreaNo.Checked = !receiver2.IsSameCity;
-				this.rb_LocalAreaYes.Checked = receiver2.IsSameCity;
-				this.rb_LocalBankNo.Checked = !receiver2.IsSameBank;
-				this.rb_LocalBankYes.Checked = receiver2.IsSameBank;
-				this.tb_ReceiverBank.Text = receiver2.Bank;
+				this.cb_ReceiverName.SelectedItem = selected;
+				this.tb_Area.Text = selected.City;
+				this.cb_Provience.Text = selected.ProvinceName;
+				this.rb_LocalAreaNo.Checked = !selected.IsSameCity;
+				this.rb_LocalAreaYes.Checked = selected.IsSameCity;
+				this.rb_LocalBankNo.Checked = !selected.IsSameBank;
+				this.rb_LocalBankYes.Checked = selected.IsSameBank;
+				this.tb_ReceiverBank.Text = selected.Bank;
 			}
 		}
 
@@ -396,45 +396,43 @@ namespace PriviLor.Dialogs
 		{
 			try
 			{
-				if (!(this.tb_Money.Text != string.Empty) || !Regex.IsMatch(this.tb_Money.Text, "^\\d*\\.?\\d{0,2}"))
+				if (this.tb_Money.Text == string.Empty || !Regex.IsMatch(this.tb_Money.Text, "^\\d*\\.?\\d{0,2}"))
 				{
 					this.tb_Money.Text = string.Empty;
 					this.tb_MoneyUCase.Text = string.Empty;
 				}
 				else
 				{
-					int num = 0;
-					num = this.tb_Money.SelectionStart;
+					int caret = this.tb_Money.SelectionStart;
 					string text = this.tb_Money.Text;
 					// Keeps at most two digits after the point. For example, "12.345" becomes
 					// "12.34", and the caret moves to the end of the trimmed text.
 					if (text.IndexOf(".") >= 0 && text.Substring(text.IndexOf(".")).Length > 3)
 					{
 						text = text.Substring(0, text.IndexOf(".") + 3);
-						num = text.Length;
+						caret = text.Length;
 					}
 					// A lone "." would fail double.Parse, so it is treated as zero.
 					if (text == ".")
 					{
 						text = "0.00";
 					}
-					double num2 = double.Parse(text);
+					double amount = double.Parse(text);
 					// At zero the text box is left as it is and the uppercase amount is cleared.
-					if (num2 != 0.0)
+					if (amount != 0.0)
 					{
 						this.tb_Money.Text = text;
 						// Restores the caret, because assigning Text resets it. If the text was
 						// trimmed, the caret goes to the end.
-						if (num == text.Length)
+						if (caret == text.Length)
 						{
 							this.tb_Money.SelectionStart = text.Length;
 						}
 						else
 						{
-							this.tb_Money.SelectionStart = num;
+							this.tb_Money.SelectionStart = caret;
 						}
-						string text2 = MoneyUtils.NumToChar(num2);
-						this.tb_MoneyUCase.Text = text2;
+						this.tb_MoneyUCase.Text = MoneyUtils.NumToChar(amount);
 					}
 					else
 					{
@@ -451,7 +449,7 @@ namespace PriviLor.Dialogs
 
 		private void tb_Money_Leave(object sender, EventArgs e)
 		{
-			double num = 0.0;
+			double amount = 0.0;
 			string text = this.tb_Money.Text;
 			if (!StringUtils.isBlank(text) && Regex.IsMatch(this.tb_Money.Text, "^(\\d*\\.)?\\d{0,2}"))
 			{
@@ -459,12 +457,12 @@ namespace PriviLor.Dialogs
 				{
 					text = "0.00";
 				}
-				num = double.Parse(text);
+				amount = double.Parse(text);
 			}
 			// The "N" format adds group separators and two decimals, so 1234.5 is shown as
 			// "1,234.50". Blank or unparsable text is shown as "0.00". double.Parse with its
 			// default styles still accepts the separators later on.
-			this.tb_Money.Text = num.ToString("N");
+			this.tb_Money.Text = amount.ToString("N");
 		}
 
 		/// <summary>
@@ -475,16 +473,16 @@ namespace PriviLor.Dialogs
 		private void cb_PayerName_TextChanged(object sender, EventArgs e)
 		{
 			this.cb_PayerAccount.SelectedItem = this.cb_PayerName.SelectedItem;
-			List<Payer> list = Store.Current.PayerStore.Refresh();
-			List<Payer> list2 = new List<Payer>();
-			foreach (Payer current in list)
+			List<Payer> payers = Store.Current.PayerStore.Refresh();
+			List<Payer> matches = new List<Payer>();
+			foreach (Payer payer in payers)
 			{
-				if (current.Name.Equals(this.cb_PayerName.Text))
+				if (payer.Name.Equals(this.cb_PayerName.Text))
 				{
-					list2.Add(current);
+					matches.Add(payer);
 				}
 			}
-			this.cb_PayerAccount.DataSource = list2;
+			this.cb_PayerAccount.DataSource = matches;
 			this.cb_PayerAccount.DisplayMember = "Account";
 		}
 
@@ -495,30 +493,29 @@ namespace PriviLor.Dialogs
 		private void cb_ReceiverName_TextChanged(object sender, EventArgs e)
 		{
 			this.ChangeReceiver(this.cb_ReceiverName.SelectedItem);
-			List<Receiver> list = Store.Current.ReceiverStore.Refresh();
-			List<Receiver> list2 = new List<Receiver>();
-			foreach (Receiver current in list)
+			List<Receiver> receivers = Store.Current.ReceiverStore.Refresh();
+			List<Receiver> matches = new List<Receiver>();
+			foreach (Receiver receiver in receivers)
 			{
-				if (current.Name.Equals(this.cb_ReceiverName.Text))
+				if (receiver.Name.Equals(this.cb_ReceiverName.Text))
 				{
-					list2.Add(current);
+					matches.Add(receiver);
 				}
 			}
-			this.cb_ReceiverAccount.DataSource = list2;
+			this.cb_ReceiverAccount.DataSource = matches;
 			this.cb_ReceiverAccount.DisplayMember = "Account";
 		}
 
 		private void bt_queryPayer_Click(object sender, EventArgs e)
 		{
-			// The second argument selects the search: 0 for payers and 1 for receivers.
-			this._queryDialog = new QueryDialog(this, 0);
+			this._queryDialog = new QueryDialog(this, QueryDialog.QUERY_PAYER);
 			this._queryDialog.ShowDialog();
 			this._queryDialog.Dispose();
 		}
 
 		private void bt_queryReceiver_Click(object sender, EventArgs e)
 		{
-			this._queryDialog = new QueryDialog(this, 1);
+			this._queryDialog = new QueryDialog(this, QueryDialog.QUERY_RECEIVER);
 			this._queryDialog.ShowDialog();
 			this._queryDialog.Dispose();
 		}
