@@ -77,7 +77,7 @@ namespace PriviLor
                     {
                         Double st = row.GetCell(0).NumericCellValue;
                     }
-                    catch (Exception err)
+                    catch (Exception)
                     {
                         isError = true;
                         Alert.Show("第" + i + "行金额栏单元格格式有误！");
@@ -123,9 +123,8 @@ namespace PriviLor
                 {
                     provinceCName = provinceCName.Substring(0, provinceCName.IndexOf("省"));
                 }
-                String province = provinceCName;
 
-                r.ReceiverProvince = CommonLib.GetProvinceCode(province.Trim()).ToString();
+                r.ReceiverProvince = CommonLib.GetProvinceCode(provinceCName.Trim()).ToString();
                 r.ReceiverCity = getCellValue(row, 7).Trim();
 
                 String accountType = getCellValue(row, 8).Trim();
@@ -148,9 +147,7 @@ namespace PriviLor
         /// </summary>
         public static String getCellValue(IRow row, int col)
         {
-            String r = String.Empty;
-            r = row.GetCell(col).StringCellValue;
-            return r;
+            return row.GetCell(col).StringCellValue;
         }
 
 

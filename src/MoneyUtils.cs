@@ -25,7 +25,7 @@ namespace PriviLor
             // output.
             for (int i = 0; i < CommonLib.replaceStr.GetLength(0); i++)
             {
-                strReturn = Microsoft.VisualBasic.Strings.Replace(strReturn, (string)CommonLib.replaceStr[i, 0], CommonLib.replaceStr[i, 1], 1, -1, Microsoft.VisualBasic.CompareMethod.Text);
+                strReturn = Microsoft.VisualBasic.Strings.Replace(strReturn, CommonLib.replaceStr[i, 0], CommonLib.replaceStr[i, 1], 1, -1, Microsoft.VisualBasic.CompareMethod.Text);
             }
             return strReturn;
         }

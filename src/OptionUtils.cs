@@ -38,7 +38,7 @@ namespace PriviLor
                 // and malformed XML throws.
                 return xe.GetAttribute(OptionUtils.BPFilePathAttrValue);
             }
-            catch (System.IO.FileNotFoundException ex)
+            catch (System.IO.FileNotFoundException)
             {
                 return string.Empty;
             }

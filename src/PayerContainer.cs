@@ -167,8 +167,6 @@ namespace PriviLor
         /// </summary>
         private void bt_Import_Click(object sender, EventArgs e)
         {
-            string openFileName = string.Empty;
-
             using (OpenFileDialog ofd = new OpenFileDialog())
             {
                 if (ofd.ShowDialog() == DialogResult.OK)
@@ -183,10 +181,9 @@ namespace PriviLor
                             // schema; key "1" carries the message shown to the user.
                             if (ht.ContainsKey("0"))
                             {
-                                openFileName = ofd.FileName;
                                 // Import replaces the whole payer list with the file's list rather
                                 // than merging, then saves the account file.
-                                Store.Current.PayerStore.Import(openFileName);
+                                Store.Current.PayerStore.Import(ofd.FileName);
                                 RefreshData();
 
                             }
@@ -223,8 +220,6 @@ namespace PriviLor
         /// </summary>
         private void bt_Export_Click(object sender, EventArgs e)
         {
-            string saveFileName = string.Empty;
-
             using (SaveFileDialog sfd = new SaveFileDialog())
             {
                 sfd.AddExtension = true;
@@ -232,8 +227,7 @@ namespace PriviLor
                 sfd.OverwritePrompt = true;
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
-                    saveFileName = sfd.FileName;
-                    Store.Current.PayerStore.Export(saveFileName);
+                    Store.Current.PayerStore.Export(sfd.FileName);
                 }
             }
         }
@@ -254,10 +248,9 @@ namespace PriviLor
             if (dg_List.SelectedRows.Count == 0)
                 return;
             //在当前界面上进行数据的显示
-            Payer payer = dg_List.SelectedRows[0].DataBoundItem as Payer;
             // Rows carry the Payer bound from the store, so the form gets that object's fields,
             // including its current index.
-            UIPayer = payer;
+            UIPayer = dg_List.SelectedRows[0].DataBoundItem as Payer;
         }
         #endregion
 
@@ -297,15 +290,14 @@ namespace PriviLor
             dg_List.AutoGenerateColumns = false;
             // Refresh also renumbers every entry from 1 in list order, which keeps Index in step
             // with list positions used by Update and Remove.
-            List<Payer> lxl = Store.Current.PayerStore.Refresh();
+            List<Payer> list = Store.Current.PayerStore.Refresh();
 
             // Detaching first makes the grid drop old rows even when the new list is empty.
             dg_List.DataSource = null;
-            if (lxl != null && lxl.Count > 0)
+            if (list != null && list.Count > 0)
             {
-                BindingSource bs;
-                bs = new BindingSource();
-                bs.DataSource = lxl;
+                BindingSource bs = new BindingSource();
+                bs.DataSource = list;
                 dg_List.DataSource = bs;
             }
 
@@ -317,9 +309,8 @@ namespace PriviLor
                 // picks a row.
                 dg_List.SelectedRows[0].Selected = false;
             }
-            Payer payer = new Payer();
             // A new Payer has Index 0, which the delete handler treats as nothing selected.
-            UIPayer = payer;
+            UIPayer = new Payer();
         }
 
         /// <summary>

@@ -126,7 +126,6 @@ namespace PriviLor
         /// <param name="e"></param>
         private void bt_Import_Click(object sender, EventArgs e)
         {
-            string fname = string.Empty;
             using (OpenFileDialog dialog = new OpenFileDialog())
             {
                 if (dialog.ShowDialog() == DialogResult.OK)
@@ -142,8 +141,7 @@ namespace PriviLor
                             // carries the error text. If neither key is present, nothing happens.
                             if (hb.ContainsKey("0"))
                             {
-                                fname = dialog.FileName;
-                                Store.Current.ReceiverStore.Import(fname);
+                                Store.Current.ReceiverStore.Import(dialog.FileName);
                                 this.RefreshData();
 
                             }
@@ -171,7 +169,6 @@ namespace PriviLor
 
         private void bt_Export_Click(object sender, EventArgs e)
         {
-            string fname = string.Empty;
             using (SaveFileDialog dialog = new SaveFileDialog())
             {
                 dialog.AddExtension = true;
@@ -179,8 +176,7 @@ namespace PriviLor
                 dialog.OverwritePrompt = true;
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    fname = dialog.FileName;
-                    Store.Current.ReceiverStore.Export(fname);
+                    Store.Current.ReceiverStore.Export(dialog.FileName);
                 }
             }            
         }
@@ -198,8 +194,7 @@ namespace PriviLor
                 return;
             }
             // Any row that is not bound to a Receiver yields null here.
-            Receiver r = dg_List.SelectedRows[0].DataBoundItem as Receiver;
-            this.UIReceiver = r;
+            this.UIReceiver = dg_List.SelectedRows[0].DataBoundItem as Receiver;
         }
 
         #region UI data convert
@@ -299,8 +294,7 @@ namespace PriviLor
                 this.dg_List.SelectedRows[0].Selected = false;
             }
 
-            Receiver r = new Receiver();
-            this.UIReceiver = r;
+            this.UIReceiver = new Receiver();
 
             // The blank receiver leaves province and city empty, so defaults are restored after
             // every refresh.
@@ -343,7 +337,7 @@ namespace PriviLor
         {
             // The store is replaced with a fresh ReceiverStore that is given the old store's Save
             // as its callback. This runs after every failed import.
-            Store.Current.ReceiverStore = new ReceiverStore(new Action(Store.Current.ReceiverStore.Save));
+            Store.Current.ReceiverStore = new ReceiverStore(Store.Current.ReceiverStore.Save);
         }
     }
 }

@@ -41,12 +41,7 @@ namespace PriviLor
         public static Boolean isVersionEarly(string v1, string v2)
         {
             // The parts compare as numbers, so "1.9" is earlier than "1.10".
-            int isEarly = VersionCompare(v1, v2) ? -1 : 0;
-            if (isEarly < 0)
-            {
-                return true;
-            }
-            return false;
+            return VersionCompare(v1, v2);
         }
 
         public static Boolean isCurrentVersionEarly(String v)

@@ -213,7 +213,6 @@ namespace PriviLor {
         /// 从指定文件导入
         /// </summary>
         public void ImportFromFile() {
-            string filepath = string.Empty;
             using (OpenFileDialog ofd = new OpenFileDialog()) {
                 if (ofd.ShowDialog() == DialogResult.OK) {
                     // The extension check ignores case, so ".PLZ" is accepted too.
@@ -225,9 +224,8 @@ namespace PriviLor {
                             // the file passed and "1" carries the error text. If neither key is
                             // present, nothing is imported and the old data stays.
                             if (errorMassage.ContainsKey("0")) {
-                                filepath = ofd.FileName;
-                                _currentFileName = filepath;
-                                Store.Current.RecordStore.Import(filepath);
+                                _currentFileName = ofd.FileName;
+                                Store.Current.RecordStore.Import(_currentFileName);
                             } else if (errorMassage.ContainsKey("1")) {
                                 Alert.Show(errorMassage["1"].ToString());
                                 // A rejected file replaces the whole record store with an empty
@@ -256,16 +254,13 @@ namespace PriviLor {
         /// </summary>
         /// <param name="pb">进度条</param>
         public void ImportFromExcel(System.Windows.Forms.ProgressBar pb, MainForm form) {
-            string filepath = string.Empty;
-
             using (OpenFileDialog ofd = new OpenFileDialog()) {
                 if (ofd.ShowDialog() == DialogResult.OK) {
                     if (ofd.FileName.ToLower().EndsWith(".xls")) {
-                        filepath = ofd.FileName;
                         // The progress bar is shown only while the spreadsheet loads. If
                         // LoadFromExcel throws, it is never hidden again.
                         form.SwitchProgressBarVisible(true);
-                        var recordList = ExcelUtils.LoadFromExcel(filepath, pb);
+                        var recordList = ExcelUtils.LoadFromExcel(ofd.FileName, pb);
                         form.SwitchProgressBarVisible(false);
                         TransferBatch tb = new TransferBatch();
                         tb.TransferList = recordList;
@@ -298,8 +293,7 @@ namespace PriviLor {
         private string FileNameGenerator() {
             // Names are built from the time to the second, so two saves within the same second
             // suggest the same name; the dialog's overwrite prompt guards that case.
-            string filename = DateTime.Now.ToString("yyyyMMddHHmmss") + "_BP";
-            return filename;
+            return DateTime.Now.ToString("yyyyMMddHHmmss") + "_BP";
         }
 
 
@@ -346,8 +340,7 @@ namespace PriviLor {
         /// 将导出至文件
         /// </summary>
         public void ExportToXMLFile() {
-            string filename = FileNameGenerator() + ".plz";
-            ExportToXMLFile(filename);
+            ExportToXMLFile(FileNameGenerator() + ".plz");
         }
 
         #region Datasource operation
@@ -375,8 +368,7 @@ namespace PriviLor {
             }
             // After a refresh, UIRecord is a new, empty Record, not null. That Record's Index
             // decides whether a double click reports it or passes null.
-            Record record = new Record();
-            UIRecord = record;
+            UIRecord = new Record();
         }
         #endregion
 
@@ -394,8 +386,7 @@ namespace PriviLor {
             save.FileName = FileNameGenerator() + ".csv";
 
             if (save.ShowDialog() == DialogResult.OK) {
-                System.IO.Stream myStream;
-                myStream = save.OpenFile();
+                System.IO.Stream myStream = save.OpenFile();
                 System.IO.StreamWriter sw = new System.IO.StreamWriter(myStream, Utility.DefaultEncoding);
                 string str = "";
                 try {
@@ -480,8 +471,7 @@ namespace PriviLor {
             }
             // With MultiSelect off and full-row selection, at most one row is selected. The cast
             // gives null if the bound item is not a Record.
-            var record = dg_List.SelectedRows[0].DataBoundItem as Record;
-            UIRecord = record;
+            UIRecord = dg_List.SelectedRows[0].DataBoundItem as Record;
         }
         /// <summary>
         /// 双击事件
