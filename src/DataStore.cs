@@ -8,8 +8,8 @@ namespace PriviLor
     /// 数据处理
     /// </summary>
     /// <typeparam name="TData">数据实体类型</typeparam>
-    /// <typeparam name="YPartner">数据集合类型</typeparam>
-    public abstract class DataStore<TData, YPartner> where TData: Entity, new() where YPartner :Entity, new()
+    /// <typeparam name="TList">数据集合类型</typeparam>
+    public abstract class DataStore<TData, TList> where TData: Entity, new() where TList :Entity, new()
     {
         /// <summary>
         /// 构造函数
@@ -114,7 +114,7 @@ namespace PriviLor
             }
             string xml = File.ReadAllText(fileName, Utility.DefaultEncoding);
             // The file is read with the shared default encoding so it matches what export writes.
-            YPartner list = Utility.Deserialize<YPartner>(xml);
+            TList list = Utility.Deserialize<TList>(xml);
             if (list != null)
             {
                 // The subclass replaces its list wholesale; nothing from the old list is kept.
@@ -130,9 +130,9 @@ namespace PriviLor
         /// </summary>
         public virtual bool Export(string fileName)
         {
-            YPartner list = new YPartner();
+            TList list = new TList();
             ExportDataList(list);
-            string listText = Utility.Serialize<YPartner>(list);
+            string listText = Utility.Serialize<TList>(list);
             Utility.ToFile(fileName, listText);
             return true;
         }
@@ -174,12 +174,12 @@ namespace PriviLor
         /// 导入数据
         /// </summary>
         /// <param name="list"></param>
-        public abstract void ImportDataList(YPartner list);
+        public abstract void ImportDataList(TList list);
 
         /// <summary>
         /// 导出数据
         /// </summary>
         /// <param name="list"></param>
-        public abstract void ExportDataList(YPartner list);
+        public abstract void ExportDataList(TList list);
     }
 }

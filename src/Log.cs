@@ -14,13 +14,13 @@ namespace PriviLor
         public static string logFileName = DateTime.Now.ToString("yyyyMMdd") + ".log";
         public static bool _isPrintInfo = true;
 
-        public static void info(string param1, string param2)
+        public static void info(string tag, string message)
         {
             if (_isPrintInfo)
             {
                 // Appends with the system ANSI code page and a bare "\n". The file lands in the
                 // working directory.
-                File.AppendAllText(logFileName, String.Format("{0}[{1}]:{2} \n", DateTime.Now, param1, param2), Encoding.Default); 
+                File.AppendAllText(logFileName, String.Format("{0}[{1}]:{2} \n", DateTime.Now, tag, message), Encoding.Default); 
             }            
         }
     }

@@ -86,9 +86,9 @@ namespace PriviLor
                 // counts as same city.
                 switch (AccountType)
                 {
-                    case 5:
+                    case similarType.nonlocalAccount:
                         return false;
-                    case 4:
+                    case similarType.allGZBankAccount:
                         return false;
                     default:
                         return true;
@@ -108,9 +108,9 @@ namespace PriviLor
                 // where 4 is same bank and 2 is another city.
                 switch (AccountType)
                 {
-                    case 0:
+                    case similarType.localAccount:
                         return true;
-                    case 5:
+                    case similarType.nonlocalAccount:
                         return true;
                     default:
                         return false;
